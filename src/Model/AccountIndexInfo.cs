@@ -1,0 +1,59 @@
+using System;
+
+namespace Model
+{
+
+    [Serializable]
+    public class AccountIndexInfo
+    {
+
+        private Guid _Guid;
+        private Guid _AccountGuid;
+        private Guid _WebSiteGuid;
+        private int _AccountIndex;
+        private string _GameCode;
+
+        public string GameCode
+        {
+            set { this._GameCode = value; }
+            get { return this._GameCode; }
+        }
+        public Guid Guid
+        {
+            set { this._Guid = value; }
+            get { return this._Guid; }
+        }
+        public Guid AccountGuid
+        {
+            set { this._AccountGuid = value; }
+            get { return this._AccountGuid; }
+        }
+        public Guid WebSiteGuid
+        {
+            set { this._WebSiteGuid = value; }
+            get { return this._WebSiteGuid; }
+        }
+        public int AccountIndex
+        {
+            set { this._AccountIndex = value; }
+            get { return this._AccountIndex; }
+        }
+        public AccountIndexInfo()
+        {
+            // model and newModel both refer to this same instance. The chained assignments below
+            // set _Guid, _AccountGuid and _WebSiteGuid to Guid.Empty on this object, and no other
+            // object is created.
+            AccountIndexInfo model = this;
+            AccountIndexInfo newModel = this;
+
+            Guid baseValue;
+
+            model._Guid = baseValue = Guid.Empty;
+            newModel._AccountGuid = baseValue;
+            this._WebSiteGuid = baseValue;
+
+            this._AccountIndex = 0;
+            this._GameCode = string.Empty;
+        }
+    }
+}

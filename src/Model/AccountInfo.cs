@@ -579,7 +579,7 @@ namespace Model
             }
 
 
-            if (dr.GetOrdinal("AccountIndex") >= 0 && dr["AccountIndex"] != DBNull.Value)
+            if (HasColumn(dr, "AccountIndex") && dr["AccountIndex"] != DBNull.Value)
             {
                 AccountIndex = (int)dr["AccountIndex"];
             }
@@ -588,7 +588,7 @@ namespace Model
                 AccountIndex = 0;
             }
 
-            if (dr.GetOrdinal("AccountIndex") >= 0 && dr["WebSiteGuid"] != DBNull.Value)
+            if (HasColumn(dr, "WebSiteGuid") && dr["WebSiteGuid"] != DBNull.Value)
             {
                 WebSiteGuid = dr["WebSiteGuid"] as string;
             }
@@ -607,6 +607,16 @@ namespace Model
             return Guid;
         }
 
+        /// <summary>
+        /// Whether the record has the column, matched as DataColumnCollection.Contains matches it;
+        /// GetOrdinal throws for a missing one.
+        /// </summary>
+        private static bool HasColumn(IDataRecord dr, string name)
+        {
+            for (int i = 0; i < dr.FieldCount; i++)
+                if (string.Equals(dr.GetName(i), name, StringComparison.OrdinalIgnoreCase)) return true;
+            return false;
+        }
 
         /// <summary>
         /// Guid is settable, so changing it while the instance is in a HashSet or is a dictionary

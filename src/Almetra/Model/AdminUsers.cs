@@ -25,12 +25,13 @@ namespace Almetra.Model
 
         public AdminUsers(int US_ID)
         {
+            _uS_ID = US_ID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0; the constructor that takes US_ID does not assign it.
+        /// Defaults to 0; the constructor that takes US_ID assigns it.
         /// </summary>
         protected int _uS_ID;
         /// <summary>
@@ -94,8 +95,8 @@ namespace Almetra.Model
         /// </summary>
         public static AdminUsers GetAdminUsers(int id)
         {
-        	 // Returns a new AdminUsers with US_ID 0 and empty name and password, whatever id is
-        	 // passed. No stored data is read.
+        	 // Returns a new AdminUsers with US_ID set to id and empty name and password. No stored
+        	 // data is read.
         	 return new AdminUsers(id);
         }
         #endregion

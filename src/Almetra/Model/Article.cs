@@ -25,12 +25,13 @@ namespace Almetra.Model
 
         public Article(int AR_ID)
         {
+            _aR_ID = AR_ID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0; the AR_ID constructor argument is not copied here.
+        /// Defaults to 0; the AR_ID constructor argument is copied here.
         /// </summary>
         protected int _aR_ID;
         /// <summary>
@@ -244,8 +245,8 @@ namespace Almetra.Model
         /// </summary>
         public static Article GetArticle(int id)
         {
-        	 // Returns a new Article with AR_ID 0, AR_Hits 0, AR_InputTime null and empty strings
-        	 // elsewhere. The id argument is ignored, and nothing is loaded.
+        	 // Returns a new Article with AR_ID set to id, AR_Hits 0, AR_InputTime null and empty
+        	 // strings elsewhere. Nothing is loaded.
         	 return new Article(id);
         }
         #endregion

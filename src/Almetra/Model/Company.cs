@@ -25,12 +25,13 @@ namespace Almetra.Model
 
         public Company(int CP_ID)
         {
+            _cP_ID = CP_ID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0; neither constructor sets it.
+        /// Defaults to 0; the constructor that takes CP_ID sets it.
         /// </summary>
         protected int _cP_ID;
         /// <summary>
@@ -153,8 +154,8 @@ namespace Almetra.Model
         /// </summary>
         public static Company GetCompany(int id)
         {
-        	 // Returns a new Company with CP_ID 0 and every string field empty; the id passed in
-        	 // is not used. No stored data is read.
+        	 // Returns a new Company with CP_ID set to id and every string field empty. No stored
+        	 // data is read.
         	 return new Company(id);
         }
         #endregion

@@ -25,12 +25,13 @@ namespace Almetra.Model
 
         public Inquiry(int IQ_ID)
         {
+            _iQ_ID = IQ_ID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0 until assigned; neither constructor sets it.
+        /// Defaults to 0 until assigned; the constructor that takes IQ_ID sets it.
         /// </summary>
         protected int _iQ_ID;
         /// <summary>
@@ -221,8 +222,8 @@ namespace Almetra.Model
         /// </summary>
         public static Inquiry GetInquiry(int id)
         {
-        	 // Returns a new Inquiry whose fields keep their defaults: IQ_ID is 0 and every string
-        	 // is empty. The id argument is not stored, and nothing is loaded.
+        	 // Returns a new Inquiry with IQ_ID set to id; the other fields keep their defaults and
+        	 // every string is empty. Nothing is loaded.
         	 return new Inquiry(id);
         }
         #endregion

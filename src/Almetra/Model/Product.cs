@@ -25,12 +25,13 @@ namespace Almetra.Model
 
         public Product(int PD_ID)
         {
+            _pD_ID = PD_ID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0; the PD_ID constructor argument is not copied here.
+        /// Defaults to 0; the PD_ID constructor argument is copied here.
         /// </summary>
         protected int _pD_ID;
         /// <summary>
@@ -265,8 +266,8 @@ namespace Almetra.Model
         /// </summary>
         public static Product GetProduct(int id)
         {
-        	 // Returns a new Product whose fields keep their defaults: PD_ID 0, PD_Hits 0,
-        	 // PD_InputTime null and the other strings empty. The id argument is ignored.
+        	 // Returns a new Product with PD_ID set to id; the other fields keep their defaults:
+        	 // PD_Hits 0, PD_InputTime null and the other strings empty.
         	 return new Product(id);
         }
         #endregion

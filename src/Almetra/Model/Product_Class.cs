@@ -26,12 +26,13 @@ namespace Almetra.Model
 
         public Product_Class(int CL_ClassID)
         {
+            _cL_ClassID = CL_ClassID;
         }
 
         #region 属性
 
         /// <summary>
-        /// Defaults to 0; the CL_ClassID constructor argument is not copied here.
+        /// Defaults to 0; the CL_ClassID constructor argument is copied here.
         /// </summary>
         protected int _cL_ClassID;
         /// <summary>
@@ -142,8 +143,8 @@ namespace Almetra.Model
         /// </summary>
         public static Product_Class GetProduct_Class(int id)
         {
-        	 // Returns a new Product_Class with CL_ClassID 0, CL_ParentID 0 and empty strings. The
-        	 // id passed in is not used.
+        	 // Returns a new Product_Class with CL_ClassID set to id, CL_ParentID 0 and empty
+        	 // strings.
         	 return new Product_Class(id);
         }
         #endregion

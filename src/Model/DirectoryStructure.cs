@@ -96,7 +96,7 @@ namespace Model
                     // InstallPath is the parent of the folder holding this assembly; for example,
                     // C:\App\bin\Model.dll gives C:\App.
                     string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-                    dir = dir.Substring(0, dir.LastIndexOf('\\'));
+                    dir = dir.Substring(0, dir.LastIndexOf(Path.DirectorySeparatorChar));
                     _installPath = dir;
                 }
                 return _installPath;

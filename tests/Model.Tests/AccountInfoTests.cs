@@ -48,6 +48,16 @@ namespace Model.Tests
             return r;
         }
 
+        /// <summary>The account in the table's first row, read through an IDataReader.</summary>
+        static AccountInfo FromReader(DataTable t)
+        {
+            using (var reader = new DataTableReader(t))
+            {
+                Assert.True(reader.Read());
+                return new AccountInfo(reader);
+            }
+        }
+
         [Fact]
         public void ReadsALoadedRow_WithDBNullDefaults()
         {
@@ -106,12 +116,7 @@ namespace Model.Tests
         {
             DataTable t = AccountTable(false);
             var fromRow = new AccountInfo(LoadedRow(t));
-            AccountInfo fromReader;
-            using (var reader = new DataTableReader(t))
-            {
-                Assert.True(reader.Read());
-                fromReader = new AccountInfo(reader);
-            }
+            AccountInfo fromReader = FromReader(t);
 
             foreach (var a in new[] { fromRow, fromReader })
             {
@@ -128,12 +133,7 @@ namespace Model.Tests
             DataRow r = LoadedRow(t);
             r["ConversionTime"] = new DateTime(1899, 12, 31);
             var fromRow = new AccountInfo(r);
-            AccountInfo fromReader;
-            using (var reader = new DataTableReader(t))
-            {
-                reader.Read();
-                fromReader = new AccountInfo(reader);
-            }
+            AccountInfo fromReader = FromReader(t);
 
             foreach (var p in typeof(AccountInfo).GetProperties())
                 Assert.Equal(p.GetValue(fromRow), p.GetValue(fromReader));

@@ -17,12 +17,11 @@ namespace Model
         private string ipStart;
         private string ipEnd;
         /// <summary>
-        /// The numeric bounds are float, though the constructor takes uint. A float holds integers
-        /// exactly only up to 16,777,216, so larger values round: 16,777,217 is stored as
-        /// 16,777,216, and near the top of the uint range a bound can be off by as much as 128.
+        /// The numeric bounds are uint, as the constructor takes them, so every address value is
+        /// kept exactly.
         /// </summary>
-        private float ipnStart;
-        private float ipnEnd;
+        private uint ipnStart;
+        private uint ipnEnd;
         private string region;
 
         /// <summary>
@@ -105,7 +104,7 @@ namespace Model
         /// <summary>
         /// 起始IP数值
         /// </summary>
-        public float IPNStart
+        public uint IPNStart
         {
             get
             {
@@ -121,7 +120,7 @@ namespace Model
         /// <summary>
         /// 结尾IP数值
         /// </summary>
-        public float IPNEnd
+        public uint IPNEnd
         {
             get
             {

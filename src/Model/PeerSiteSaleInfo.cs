@@ -56,29 +56,29 @@ namespace Model
 		/// Builds the record from a query row. Every column read here must exist in the row's
 		/// table, or the indexer throws. A database NULL arrives as DBNull.Value, which + "" turns
 		/// into an empty string: the string fields then hold "", while the Guid, int, decimal and
-		/// DateTime parses throw FormatException.
+		/// DateTime fields keep their defaults.
 		/// </summary>
 		public PeerSiteSaleInfo(DataRow row)
 		{
             // Appending "" turns any column value into its text, which new Guid then parses back;
             // a malformed value throws here.
-            if (row["guid"] != null) _guid = new System.Guid(row["guid"] + ""); 
-            if (row["websiteguid"] != null) _websiteguid = new System.Guid(row["websiteguid"] + ""); 
-            if (row["websitename"] != null) _websitename = row["websitename"] + ""; 
-            if (row["isbygameserver"] != null) _isbygameserver = int.Parse(row["isbygameserver"] + ""); 
+            if (row["guid"] != DBNull.Value) _guid = new System.Guid(row["guid"] + ""); 
+            if (row["websiteguid"] != DBNull.Value) _websiteguid = new System.Guid(row["websiteguid"] + ""); 
+            if (row["websitename"] != DBNull.Value) _websitename = row["websitename"] + ""; 
+            if (row["isbygameserver"] != DBNull.Value) _isbygameserver = int.Parse(row["isbygameserver"] + ""); 
 			_gameservercode=row["gameservercode"]+"";
             // decimal.Parse and DateTime.Parse read with the current culture, the same culture
             // that formatted the value through + "", so the round trip holds while that culture
             // stays the same.
-            if (row["saleprice1"] != null) _saleprice1 = decimal.Parse(row["saleprice1"] + "");
-            if (row["saleprice5"] != null) _saleprice5 = decimal.Parse(row["saleprice5"] + ""); 
-            if (row["saleprice10"] != null) _saleprice10 = decimal.Parse(row["saleprice10"] + ""); 
-            if (row["addtime"] != null) _addtime = DateTime.Parse(row["addtime"] + ""); 
-            if (row["adduserguid"] != null) _adduserguid = new System.Guid(row["adduserguid"] + "");
+            if (row["saleprice1"] != DBNull.Value) _saleprice1 = decimal.Parse(row["saleprice1"] + "");
+            if (row["saleprice5"] != DBNull.Value) _saleprice5 = decimal.Parse(row["saleprice5"] + ""); 
+            if (row["saleprice10"] != DBNull.Value) _saleprice10 = decimal.Parse(row["saleprice10"] + ""); 
+            if (row["addtime"] != DBNull.Value) _addtime = DateTime.Parse(row["addtime"] + ""); 
+            if (row["adduserguid"] != DBNull.Value) _adduserguid = new System.Guid(row["adduserguid"] + "");
             _addusername = row["addusername"] + "";
             _addnote = row["addnote"] + ""; 
             _websitename = row["websitename"] + "";
-            if (row["amount"] != null) _amount = int.Parse(row["amount"] + "");
+            if (row["amount"] != DBNull.Value) _amount = int.Parse(row["amount"] + "");
 		}
 		#endregion
 		//属性实现

@@ -99,6 +99,13 @@ namespace Model.Tests
             Assert.Equal(added, p.AddTime);
             Assert.Equal("", p.AddNote);
             Assert.Equal(2, p.Amount);
+
+            r["addtime"] = r["adduserguid"] = r["amount"] = DBNull.Value;
+            p = new PeerSiteSaleInfo(r);
+
+            Assert.Equal(DateTime.MinValue, p.AddTime);
+            Assert.Equal(Guid.Empty, p.AddUserGuid);
+            Assert.Equal(0, p.Amount);
         }
 
         [Fact]

@@ -206,6 +206,7 @@ namespace Model {
             if (target == null) target = new ViewSalePriceAndProduct();
             target.Guid = m_Guid;
             target.GuidProduct = m_GuidProduct;
+            target.ServerBonusGuid = serverbonusguid;
             target.SaleProductPrice = m_SaleProductPrice;
             target.GameServerCode = m_GameServerCode;
             target.WebSiteMark = m_WebSiteMark;

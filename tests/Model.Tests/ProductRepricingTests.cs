@@ -9,7 +9,7 @@ namespace Model.Tests
         {
             return new ViewSalePriceAndProduct
             {
-                Guid = Guid.NewGuid(), GuidProduct = Guid.NewGuid(), SaleProductPrice = 10M, GameServerCode = "A1",
+                Guid = Guid.NewGuid(), GuidProduct = Guid.NewGuid(), ServerBonusGuid = Guid.NewGuid(), SaleProductPrice = 10M, GameServerCode = "A1",
                 WebSiteMark = "ws", ProductName = "1000 gold", ProductValue = 1000M, ProductIndex = 2, ProductStatus = 1,
                 ProductRatio = 1.5M, GiftValue = 0.5M
             };

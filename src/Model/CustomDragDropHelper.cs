@@ -77,6 +77,7 @@ namespace Model
             {
                 uiElement.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(DragSource_PreviewMouseLeftButtonDown);
                 uiElement.PreviewMouseMove += new MouseEventHandler(DragSource_PreviewMouseMove);
+                uiElement.PreviewMouseLeftButtonUp += new MouseButtonEventHandler(DragSource_PreviewMouseLeftButtonUp);
             }
         }
 
@@ -87,6 +88,12 @@ namespace Model
             // Arms dragging only for a press on this source; a held button that went down
             // elsewhere never starts a drag.
             IsClickOnUIElement = true;
+        }
+
+        void DragSource_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            // A release without a drag disarms the press.
+            IsClickOnUIElement = false;
         }
 
         private PeHostWin32.POINT _pscreenStart = new PeHostWin32.POINT();

@@ -40,17 +40,9 @@ namespace Model
         }
         public AccountIndexInfo()
         {
-            // model and newModel both refer to this same instance. The chained assignments below
-            // set _Guid, _AccountGuid and _WebSiteGuid to Guid.Empty on this object, and no other
-            // object is created.
-            AccountIndexInfo model = this;
-            AccountIndexInfo newModel = this;
-
-            Guid baseValue;
-
-            model._Guid = baseValue = Guid.Empty;
-            newModel._AccountGuid = baseValue;
-            this._WebSiteGuid = baseValue;
+            this._Guid = Guid.Empty;
+            this._AccountGuid = Guid.Empty;
+            this._WebSiteGuid = Guid.Empty;
 
             this._AccountIndex = 0;
             this._GameCode = string.Empty;

@@ -107,9 +107,9 @@ namespace Model
             AccountGuid = dr["AccountGuid"] != DBNull.Value ? (Guid)dr["AccountGuid"] : Guid.Empty;
             RentTime = dr["RentTime"] != DBNull.Value ? (int)dr["RentTime"] : 0;
             RentPrice = dr["RentPrice"] != DBNull.Value ? (decimal)dr["RentPrice"] : 0;
-            // Concat turns DBNull or null into an empty string, so RentRemark is never null after
-            // loading.
-            RentRemark = string.Concat(dr["RentRemark"],string.Empty);            
+            // Adding string.Empty turns DBNull or null into an empty string, so RentRemark is never
+            // null after loading.
+            RentRemark = dr["RentRemark"] + string.Empty;
             return Guid;
         }
 

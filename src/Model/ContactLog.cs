@@ -330,8 +330,8 @@ namespace Model
         {
             // The Guid casts unbox, so the column has to hold a Guid value; a Guid kept as text
             // throws InvalidCastException.
-            Guid = row["Guid"] != DBNull.Value ? (Guid)(row["Guid"]) : System.Guid.Empty;
-            ManagerGuid = row["ManagerGuid"] != DBNull.Value ? (Guid)(row["ManagerGuid"]) : System.Guid.Empty;
+            Guid = row["Guid"] != DBNull.Value ? (Guid)row["Guid"] : System.Guid.Empty;
+            ManagerGuid = row["ManagerGuid"] != DBNull.Value ? (Guid)row["ManagerGuid"] : System.Guid.Empty;
             // ToString() accepts any column type, so the string fields fail only on a missing
             // column, never on the type.
             WebSiteMark = row["WebSiteMark"] != DBNull.Value ? row["WebSiteMark"].ToString() : string.Empty;
@@ -339,9 +339,9 @@ namespace Model
             CharacterName = row["CharacterName"] != DBNull.Value ? row["CharacterName"].ToString() : string.Empty;
             // These casts also unbox, so the column must hold exactly an int; a short, byte or
             // long value throws InvalidCastException even when the number would fit.
-            CustomerType = row["CustomerType"] != DBNull.Value ? (int)(row["CustomerType"]) : 0;
-            CustomerLevel = row["CustomerLevel"] != DBNull.Value ? (int)(row["CustomerLevel"]) : 0;
-            Status = row["Status"] != DBNull.Value ? (int)(row["Status"]) : 0;
+            CustomerType = row["CustomerType"] != DBNull.Value ? (int)row["CustomerType"] : 0;
+            CustomerLevel = row["CustomerLevel"] != DBNull.Value ? (int)row["CustomerLevel"] : 0;
+            Status = row["Status"] != DBNull.Value ? (int)row["Status"] : 0;
             FullName = row["FullName"] != DBNull.Value ? row["FullName"].ToString() : string.Empty;
             Email = row["Email"] != DBNull.Value ? row["Email"].ToString() : string.Empty;
             Telephone = row["Telephone"] != DBNull.Value ? row["Telephone"].ToString() : string.Empty;
@@ -352,7 +352,7 @@ namespace Model
             Remark = row["Remark"] != DBNull.Value ? row["Remark"].ToString() : string.Empty;
             // A null date becomes DateTime.MinValue here, not the 1900-01-01 the other records
             // use, so a check for 1900-01-01 will not treat it as unset.
-            CreateTime = row["CreateTime"] != DBNull.Value ? (DateTime)(row["CreateTime"]) : DateTime.MinValue;
+            CreateTime = row["CreateTime"] != DBNull.Value ? (DateTime)row["CreateTime"] : DateTime.MinValue;
             PriceEmail = row["PriceEmail"] != DBNull.Value ? row["PriceEmail"].ToString() : string.Empty;
         }
     }

@@ -84,7 +84,7 @@ namespace Model
         void DragSource_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             IsDragging = false;
-            _startPoint = e.GetPosition((sender as FrameworkElement));
+            _startPoint = e.GetPosition(sender as FrameworkElement);
             // Arms dragging only for a press on this source; a held button that went down
             // elsewhere never starts a drag.
             IsClickOnUIElement = true;
@@ -107,7 +107,7 @@ namespace Model
         {
             if (e.LeftButton == MouseButtonState.Pressed && !IsDragging && this.IsClickOnUIElement)
             {
-                Point position = e.GetPosition((sender as FrameworkElement));
+                Point position = e.GetPosition(sender as FrameworkElement);
 
                 // A drag starts only once the pointer passes the system drag threshold on either
                 // axis.
@@ -125,8 +125,7 @@ namespace Model
         private void StartDrag(MouseEventArgs args)
         {
             _data = null;
-            UIElement dragScope = null;
-            dragScope = args.Source as UIElement;
+            UIElement dragScope = args.Source as UIElement;
             // With no data, nothing starts, and IsDragging stays true until the next left press
             // resets it.
             if (this.DragDropDatas == null) return;
@@ -170,9 +169,7 @@ namespace Model
 
         private DragDropEffects GetDragDropEffects()
         {
-            DragDropEffects effects = DragDropEffects.Copy;
-
-            return effects;
+            return DragDropEffects.Copy;
         }
 
         private void onGiveFeedback(object sender, GiveFeedbackEventArgs args)

@@ -254,23 +254,23 @@ namespace Model
             model.Guid = row["Guid"] != DBNull.Value ? (Guid)row["Guid"] : Guid.Empty;
             // String columns go through ToString, so any column type is accepted; a number 42
             // stored there becomes "42".
-            model.City = row["City"] != DBNull.Value ? (string)row["City"].ToString() : string.Empty;
+            model.City = row["City"] != DBNull.Value ? row["City"].ToString() : string.Empty;
             model.ContactCount = row["ContactCount"] != DBNull.Value ? (int)row["ContactCount"] : 0;
-            model.Country = row["Country"] != DBNull.Value ? (string)row["Country"].ToString() : string.Empty;
+            model.Country = row["Country"] != DBNull.Value ? row["Country"].ToString() : string.Empty;
             // A missing CreateTime becomes DateTime.MinValue, not the 1900-01-01 placeholder that
             // other models use. Code checking for an unset time has to handle DateTime.MinValue
             // here.
             model.CreateTime = row["CreateTime"] != DBNull.Value ? (DateTime)row["CreateTime"] : DateTime.MinValue;
-            model.CreateUser = row["CreateUser"] != DBNull.Value ? (string)row["CreateUser"].ToString() : string.Empty;
-            model.Email = row["Email"] != DBNull.Value ? (string)row["Email"].ToString() : string.Empty;
-            model.Extend1 = row["Extend1"] != DBNull.Value ? (string)row["Extend1"].ToString() : string.Empty;
-            model.Extend2 = row["Extend2"] != DBNull.Value ? (string)row["Extend2"].ToString() : string.Empty;
-            model.Extend3 = row["Extend3"] != DBNull.Value ? (string)row["Extend3"].ToString() : string.Empty;
-            model.FullName = row["FullName"] != DBNull.Value ? (string)row["FullName"].ToString() : string.Empty;
-            model.MSN = row["MSN"] != DBNull.Value ? (string)row["MSN"].ToString() : string.Empty;
-            model.PayEmail = row["PayEmail"] != DBNull.Value ? (string)row["PayEmail"].ToString() : string.Empty;
-            model.Phone = row["Phone"] != DBNull.Value ? (string)row["Phone"].ToString() : string.Empty;
-            model.Remark = row["Remark"] != DBNull.Value ? (string)row["Remark"].ToString() : string.Empty;
+            model.CreateUser = row["CreateUser"] != DBNull.Value ? row["CreateUser"].ToString() : string.Empty;
+            model.Email = row["Email"] != DBNull.Value ? row["Email"].ToString() : string.Empty;
+            model.Extend1 = row["Extend1"] != DBNull.Value ? row["Extend1"].ToString() : string.Empty;
+            model.Extend2 = row["Extend2"] != DBNull.Value ? row["Extend2"].ToString() : string.Empty;
+            model.Extend3 = row["Extend3"] != DBNull.Value ? row["Extend3"].ToString() : string.Empty;
+            model.FullName = row["FullName"] != DBNull.Value ? row["FullName"].ToString() : string.Empty;
+            model.MSN = row["MSN"] != DBNull.Value ? row["MSN"].ToString() : string.Empty;
+            model.PayEmail = row["PayEmail"] != DBNull.Value ? row["PayEmail"].ToString() : string.Empty;
+            model.Phone = row["Phone"] != DBNull.Value ? row["Phone"].ToString() : string.Empty;
+            model.Remark = row["Remark"] != DBNull.Value ? row["Remark"].ToString() : string.Empty;
             model.UserLevel = row["UserLevel"] != DBNull.Value ? (int)row["UserLevel"] : 0;
             model.Status = row["Status"] != DBNull.Value ? (int)row["Status"] : 0;
             return model;

@@ -53,7 +53,7 @@ namespace Model
             this.m_GuidOrder = Guid.Empty;
             this.m_ItemName = string.Empty;
             this.m_ItemContent = string.Empty;
-            this.m_ItemPrice = (decimal)((long)0);
+            this.m_ItemPrice = 0M;
             this.m_CreateTime = DateTime.Parse("1900-01-01 00:00:00");
             this.m_Assigned = false;
         }

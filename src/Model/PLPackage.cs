@@ -36,7 +36,7 @@ namespace Model
             this.m_PackageComtent = string.Empty;
             // Placeholder creation time. It remains 1900-01-01 until the real time is copied in.
             this.m_CreateTime = DateTime.Parse("1900-01-01 00:00:00");
-            this.m_PackagePrice = (decimal)((long)0);
+            this.m_PackagePrice = 0M;
             this.m_PackageStatus = 0;
             this.m_SeriesType = 0;
             this.m_PackageTimeLimit = 0f;

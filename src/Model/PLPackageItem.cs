@@ -15,7 +15,7 @@ namespace Model
 			m_GuidPackage=System.Guid.Empty;
 			m_ItemName=string.Empty;
 			m_ItemContent=string.Empty;
-			m_CreateTime=System.DateTime.Parse("1900-1-1 00:00:00");;
+			m_CreateTime=System.DateTime.Parse("1900-1-1 00:00:00");
 			m_ItemPrice = new decimal(0);
 			m_PackageTimeLimit=0f;
 		}

@@ -410,32 +410,31 @@ namespace Model
         private static int Comparison(SaleGoldPriceConfig x, SaleGoldPriceConfig y)
         {
             // The resulting order is absolute before relative, then referrer before location, then
-            // Priority ascending. int.MinValue.CompareTo(0) is -1 and int.MaxValue.CompareTo(0) is
-            // 1.
+            // Priority ascending.
             if ((x.Flags & FLAGS_IS_LOCATION) == (y.Flags & FLAGS_IS_LOCATION)
                 && (x.Flags & FLAGS_IS_ABSOLUTE) == (y.Flags & FLAGS_IS_ABSOLUTE))
                 return x.Priority.CompareTo(y.Priority);
             else if ((x.Flags & FLAGS_IS_ABSOLUTE) == (y.Flags & FLAGS_IS_ABSOLUTE))
             {
                 // Reached only when the price bits match and the location bits differ.
-                if (x.IsForReferrer == true) return int.MinValue.CompareTo(0);
-                return int.MaxValue.CompareTo(0);
+                if (x.IsForReferrer == true) return -1;
+                return 1;
             }
             // Reached only when the price bits differ, so the absolute item sorts first.
-            if (x.IsAbsolutePrice == true) return int.MinValue.CompareTo(0);
-            return int.MaxValue.CompareTo(0);
+            if (x.IsAbsolutePrice == true) return -1;
+            return 1;
         }
         public static IEnumerable<SaleGoldPriceConfig> Sort(IEnumerable<SaleGoldPriceConfig> collection)
         {
             // An existing List is sorted in place and returned, so the caller's list is reordered.
             // Any other sequence is copied first, and a null collection makes the List constructor
             // throw ArgumentNullException.
-            List<SaleGoldPriceConfig> d = collection as List<SaleGoldPriceConfig>;
-            if (d == null) d = new List<SaleGoldPriceConfig>(collection);
+            List<SaleGoldPriceConfig> list = collection as List<SaleGoldPriceConfig>;
+            if (list == null) list = new List<SaleGoldPriceConfig>(collection);
             // List.Sort is not stable, so items in one group with equal Priority have no
             // guaranteed order.
-            d.Sort(new Comparison<SaleGoldPriceConfig>(Comparison));
-            return d;
+            list.Sort(new Comparison<SaleGoldPriceConfig>(Comparison));
+            return list;
         }
         /// <summary>
         /// 确定指定的序列值是否基于本地计算的；

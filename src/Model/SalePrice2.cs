@@ -23,7 +23,7 @@ namespace Model
             this.GameServerCode = string.Empty;
             this.Guid = Guid.Empty;
             this.GuidProduct = Guid.Empty;
-            this.SaleProductPrice = (decimal)((long)0);
+            this.SaleProductPrice = 0M;
             this.WebSiteMark = string.Empty;
         }
     }

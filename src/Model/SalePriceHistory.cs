@@ -24,7 +24,7 @@ namespace Model
             this.m_WebSiteMark = string.Empty;
             this.m_GameServerCode = string.Empty;
             this.m_ProductName = string.Empty;
-            this.m_ProductPrice = (decimal)((long)0);
+            this.m_ProductPrice = 0M;
             // CreateTime and LastTime start at the same 1900-01-01 placeholder, so a new record
             // shows no span between them until both are set.
             this.m_CreateTime = DateTime.Parse("1900-01-01 00:00:00");

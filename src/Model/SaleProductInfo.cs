@@ -24,14 +24,13 @@ namespace Model
             this.m_WebSiteMark = string.Empty;
             this.m_GameCode = string.Empty;
             this.m_ProductName = string.Empty;
-            // (decimal)((long)0) is simply 0m, so ProductValue and ProductRatio both start at
-            // zero.
-            this.m_ProductValue = (decimal)((long)0);
+            // ProductValue and ProductRatio both start at zero.
+            this.m_ProductValue = 0M;
             this.m_ProductIndex = 0;
             this.m_ProductStatus = 0;
             // A zero ratio is a real value, not null. Anything that multiplies by ProductRatio
             // gets 0 until it is set.
-            this.m_ProductRatio = (decimal)((long)0);
+            this.m_ProductRatio = 0M;
             this.m_ServerBonusGuid = Guid.Empty;
         }
 

@@ -16,8 +16,8 @@ namespace Model
 			m_TargetGuid=System.Guid.Empty;
 			m_TargetCode=string.Empty;
 			m_TargetDeptGuid=System.Guid.Empty;
-			m_RemindTime=System.DateTime.Parse("1900-1-1 00:00:00");;
-			m_RemindCreateTime=System.DateTime.Parse("1900-1-1 00:00:00");;
+			m_RemindTime=System.DateTime.Parse("1900-1-1 00:00:00");
+			m_RemindCreateTime=System.DateTime.Parse("1900-1-1 00:00:00");
 			m_RemindType=0;
 			m_RemindDescription=string.Empty;
 			m_Status = 1;

@@ -5,5 +5,5 @@ namespace Model
     /// </summary>
     public delegate void TxtAddWrapperHandler( object sender, AddCtrlType ctrl, object[] objs );
 
-    public delegate void TxtCtrlPlayHandler( object sender, string text, string language, Sex speeherSex );
+    public delegate void TxtCtrlPlayHandler( object sender, string text, string language, Sex speakerSex );
 }

@@ -14,7 +14,7 @@ namespace Model
 			m_Guid=System.Guid.Empty;
 			m_GuidUser=System.Guid.Empty;
 			m_GameServerCode=string.Empty;
-			m_CreateTime=System.DateTime.Parse("1900-1-1 00:00:00");;
+			m_CreateTime=System.DateTime.Parse("1900-1-1 00:00:00");
 			m_Comments=string.Empty;
 			m_GameServerGoldValue = new decimal(0);
             m_GameServerStoragePrice = new decimal(0);

@@ -11,7 +11,7 @@ namespace Model
         /// </summary>
         public VisitCheckInfo()
         {
-			_CreateTime=System.DateTime.Parse("1900-1-1");;
+			_CreateTime=System.DateTime.Parse("1900-1-1");
 			_OperatorName=string.Empty;
 			_Picture=null;
 			_Pid=0;

@@ -289,8 +289,8 @@ namespace HLHeating.Model
             {
                 // Keeps only the last two digits of the year. For example, 2024 becomes "2024",
                 // then "24", then 24.
-                string year = value.Year.ToString().Trim();
-                this.year = Convert.ToByte(year.Substring(year.Length - 2));
+                string yearText = value.Year.ToString().Trim();
+                this.year = Convert.ToByte(yearText.Substring(yearText.Length - 2));
                 // Month 1–12, day 1–31, hour 0–23 and minute or second 0–59 all fit in a byte, so
                 // these conversions cannot overflow.
                 this.month = Convert.ToByte(value.Month);

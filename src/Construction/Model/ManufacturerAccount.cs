@@ -12,14 +12,14 @@ namespace Construction.Model
 		{}
 		#region Model
 		private int _id;
-		private string _scqymc;
-		private string _zzxm;
-		private string _qyfr;
-		private string _lxr;
-		private string _lxdh;
+		private string _manufacturerName;
+		private string _qualificationItem;
+		private string _legalRepresentative;
+		private string _contactPerson;
+		private string _contactPhone;
 		private string _login_id;
 		private string _pass;
-		private string _bz;
+		private string _remarks;
 		/// <summary>
 		/// id
 		/// </summary>
@@ -30,28 +30,28 @@ namespace Construction.Model
 		}
 		public string ManufacturerName
 		{
-			set{ _scqymc=value;}
-			get{return _scqymc;}
+			set{ _manufacturerName=value;}
+			get{return _manufacturerName;}
 		}
 		public string QualificationItem
 		{
-			set{ _zzxm=value;}
-			get{return _zzxm;}
+			set{ _qualificationItem=value;}
+			get{return _qualificationItem;}
 		}
 		public string LegalRepresentative
 		{
-			set{ _qyfr=value;}
-			get{return _qyfr;}
+			set{ _legalRepresentative=value;}
+			get{return _legalRepresentative;}
 		}
 		public string ContactPerson
 		{
-			set{ _lxr=value;}
-			get{return _lxr;}
+			set{ _contactPerson=value;}
+			get{return _contactPerson;}
 		}
 		public string ContactPhone
 		{
-			set{ _lxdh=value;}
-			get{return _lxdh;}
+			set{ _contactPhone=value;}
+			get{return _contactPhone;}
 		}
 		/// <summary>
 		/// login_id is not checked for uniqueness or format here.
@@ -72,8 +72,8 @@ namespace Construction.Model
 		}
 		public string Remarks
 		{
-			set{ _bz=value;}
-			get{return _bz;}
+			set{ _remarks=value;}
+			get{return _remarks;}
 		}
 		#endregion Model
 

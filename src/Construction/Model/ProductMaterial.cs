@@ -12,7 +12,7 @@ namespace Construction.Model
 		{}
 		#region Model
 		private int _id;
-		private string _zcpcz;
+		private string _materialName;
 		/// <summary>
 		/// id
 		/// </summary>
@@ -23,8 +23,8 @@ namespace Construction.Model
 		}
 		public string MaterialName
 		{
-			set{ _zcpcz=value;}
-			get{return _zcpcz;}
+			set{ _materialName=value;}
+			get{return _materialName;}
 		}
 		#endregion Model
 

@@ -12,7 +12,7 @@ namespace Construction.Model
 		{}
 		#region Model
 		private int _id;
-		private string _zcplx;
+		private string _typeName;
 		/// <summary>
 		/// id
 		/// </summary>
@@ -23,8 +23,8 @@ namespace Construction.Model
 		}
 		public string TypeName
 		{
-			set{ _zcplx=value;}
-			get{return _zcplx;}
+			set{ _typeName=value;}
+			get{return _typeName;}
 		}
 		#endregion Model
 

@@ -14,58 +14,58 @@ namespace Construction.Model
 		public ProductUsageLog()
 		{}
 		#region Model
-		private string _zjbh;
-		private int _bh;
-		private string _qyid;
-		private string _gcmc;
-		private string _zcplx;
-		private string _zcpcl;
-		private string _zcpsl;
-		private string _zcpgg;
+		private string _certificateNo;
+		private int _recordNo;
+		private string _enterpriseId;
+		private string _projectName;
+		private string _productType;
+		private string _materialKind;
+		private string _productQuantity;
+		private string _productSpec;
 		/// <summary>
 		/// InspectionDate, InstallDate and ReportDate are stored independently, and no ordering
 		/// among them is checked.
 		/// </summary>
-		private DateTime _jcsj;
-		private DateTime _azsj;
-		private DateTime _sbsj;
-		private string _sccj;
-		private string _tbry;
-		private string _lxdh;
-		private string _bz;
-		private string _sfcy;
-		private string _qddj;
-		private string _sybw;
-		private string _tld;
-		private string _gczl;
+		private DateTime _inspectionDate;
+		private DateTime _installDate;
+		private DateTime _reportDate;
+		private string _manufacturer;
+		private string _reportingStaff;
+		private string _contactPhone;
+		private string _remarks;
+		private string _inUseStatus;
+		private string _qualityGrade;
+		private string _usageUnit;
+		private string _ledgerNo;
+		private string _projectDocs;
 		/// <summary>
 		/// Every property is a plain get/set with no validation, so null, empty or duplicate values
 		/// pass through unchanged.
 		/// </summary>
 		public string CertificateNo
 		{
-			set{ _zjbh=value;}
-			get{return _zjbh;}
+			set{ _certificateNo=value;}
+			get{return _certificateNo;}
 		}
         public string QualityGrade
         {
-            set { _qddj = value; }
-            get { return _qddj; }
+            set { _qualityGrade = value; }
+            get { return _qualityGrade; }
         }
         public string ProjectDocs
         {
-            set { _gczl = value; }
-            get { return _gczl; }
+            set { _projectDocs = value; }
+            get { return _projectDocs; }
         }
         public string LedgerNo
         {
-            set { _tld = value; }
-            get { return _tld; }
+            set { _ledgerNo = value; }
+            get { return _ledgerNo; }
         }
         public string UsageUnit
         {
-            set { _sybw = value; }
-            get { return _sybw; }
+            set { _usageUnit = value; }
+            get { return _usageUnit; }
         }
 		/// <summary>
 		/// RecordNo is an int that defaults to 0, while CertificateNo is a separate string, and
@@ -73,33 +73,33 @@ namespace Construction.Model
 		/// </summary>
 		public int RecordNo
 		{
-			set{ _bh=value;}
-			get{return _bh;}
+			set{ _recordNo=value;}
+			get{return _recordNo;}
 		}
 		public string EnterpriseId
 		{
-			set{ _qyid=value;}
-			get{return _qyid;}
+			set{ _enterpriseId=value;}
+			get{return _enterpriseId;}
 		}
 		public string ProjectName
 		{
-			set{ _gcmc=value;}
-			get{return _gcmc;}
+			set{ _projectName=value;}
+			get{return _projectName;}
 		}
 		public string ProductType
 		{
-			set{ _zcplx=value;}
-			get{return _zcplx;}
+			set{ _productType=value;}
+			get{return _productType;}
 		}
 		public string ProductSpec
 		{
-			set{ _zcpgg=value;}
-			get{return _zcpgg;}
+			set{ _productSpec=value;}
+			get{return _productSpec;}
 		}
 		public string MaterialKind
 		{
-			set{ _zcpcl=value;}
-			get{return _zcpcl;}
+			set{ _materialKind=value;}
+			get{return _materialKind;}
 		}
 		/// <summary>
 		/// The quantity is held as a string, so no numeric parsing or range check happens here, and
@@ -107,51 +107,51 @@ namespace Construction.Model
 		/// </summary>
 		public string ProductQuantity
 		{
-			set{ _zcpsl=value;}
-			get{return _zcpsl;}
+			set{ _productQuantity=value;}
+			get{return _productQuantity;}
 		}
 		public DateTime InspectionDate
 		{
-			set{ _jcsj=value;}
-			get{return _jcsj;}
+			set{ _inspectionDate=value;}
+			get{return _inspectionDate;}
 		}
 		public DateTime InstallDate
 		{
-			set{ _azsj=value;}
-			get{return _azsj;}
+			set{ _installDate=value;}
+			get{return _installDate;}
 		}
 		public DateTime ReportDate
 		{
-			set{ _sbsj=value;}
-			get{return _sbsj;}
+			set{ _reportDate=value;}
+			get{return _reportDate;}
 		}
 		public string Manufacturer
 		{
-			set{ _sccj=value;}
-			get{return _sccj;}
+			set{ _manufacturer=value;}
+			get{return _manufacturer;}
 		}
 		public string ReportingStaff
 		{
-			set{ _tbry=value;}
-			get{return _tbry;}
+			set{ _reportingStaff=value;}
+			get{return _reportingStaff;}
 		}
 		public string ContactPhone
 		{
-			set{ _lxdh=value;}
-			get{return _lxdh;}
+			set{ _contactPhone=value;}
+			get{return _contactPhone;}
 		}
 		public string Remarks
 		{
-			set{ _bz=value;}
-			get{return _bz;}
+			set{ _remarks=value;}
+			get{return _remarks;}
 		}
 		/// <summary>
 		/// The status is free text, and this class enforces no fixed set of values.
 		/// </summary>
 		public string InUseStatus
 		{
-			set{ _sfcy=value;}
-			get{return _sfcy;}
+			set{ _inUseStatus=value;}
+			get{return _inUseStatus;}
 		}
 		#endregion Model
 

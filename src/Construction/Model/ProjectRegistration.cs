@@ -18,124 +18,124 @@ namespace Construction.Model
         /// Each backing field serves exactly one property below, and no property reads or writes
         /// another property's field.
         /// </summary>
-        private string _jdzch;
-        private string _gcmc;
-        private string _sgzbdw;
-        private string _jsdw;
-        private string _gcdd;
-        private string _bjbh;
+        private string _registrationNo;
+        private string _projectName;
+        private string _contractorUnit;
+        private string _buildUnit;
+        private string _projectLocation;
+        private string _bidSectionNo;
         /// <summary>
         /// Floors uses this field, and Stories uses a separate one, so setting one never changes
         /// the other.
         /// </summary>
-        private int _cs;
-        private string _jglx;
-        private string _ssdq;
-        private string _gclx;
+        private int _floors;
+        private string _structureType;
+        private string _region;
+        private string _projectType;
         /// <summary>
         /// TotalInvestment and BuildingArea are decimal, so values keep their exact decimal digits
         /// with no binary rounding, but no range or sign is checked.
         /// </summary>
-        private decimal _gczzj;
-        private string _tzlx;
-        private decimal _jzmj;
+        private decimal _totalInvestment;
+        private string _investmentType;
+        private decimal _buildingArea;
         /// <summary>
         /// PlannedStartDate and PlannedEndDate are not compared here, so an end date before the
         /// start date is accepted.
         /// </summary>
-        private DateTime _jhkgrq;
-        private string _jclx;
-        private DateTime _jhjgrq;
-        private string _jsdwdh;
-        private string _xcfzr;
-        private string _xcfzrdh;
-        private string _kcdw;
-        private string _kcdwxmfzr;
-        private string _kcdwxmfzrdh;
-        private string _sjdw;
-        private string _sjdwdh;
-        private string _sjdwxmfzr;
-        private string _sjdwxmfzrdh;
-        private string _jldw;
-        private string _jldwdz;
-        private string _jldwzzdj;
-        private string _jldwzsh;
-        private string _jldwfzr;
-        private string _jldwfzrdh;
-        private string _qsyjzry;
-        private string _qsyjzrysgzh;
-        private string _sgzbdwzzdj;
-        private string _sgzbdwzsh;
-        private string _sgzbdwfddbr;
-        private string _sgzbdwfddbrdh;
-        private string _sgzbdwzgcs;
-        private string _sgzbdwzgcsdh;
-        private string _sgzbdwxmjl;
-        private string _sgzbdwxmjlzh;
-        private string _sgzbdwxmjldh;
+        private DateTime _plannedStartDate;
+        private string _foundationType;
+        private DateTime _plannedEndDate;
+        private string _buildUnitPhone;
+        private string _siteManager;
+        private string _siteManagerPhone;
+        private string _surveyUnit;
+        private string _surveyLeader;
+        private string _surveyLeaderPhone;
+        private string _designUnit;
+        private string _designUnitPhone;
+        private string _designLeader;
+        private string _designLeaderPhone;
+        private string _supervisionUnit;
+        private string _supervisionAddress;
+        private string _supervisionQualLevel;
+        private string _supervisionCertNo;
+        private string _supervisionLeader;
+        private string _supervisionLeaderPhone;
+        private string _signatoryPerson;
+        private string _signatoryCertNo;
+        private string _contractorQualLevel;
+        private string _contractorCertNo;
+        private string _contractorLegalRep;
+        private string _contractorLegalRepPhone;
+        private string _contractorManager;
+        private string _contractorManagerPhone;
+        private string _contractorProjectManager;
+        private string _contractorProjectManagerCertNo;
+        private string _contractorProjectManagerPhone;
         /// <summary>
         /// ApplyDate and RegisterDate are independent, and no ordering between them is enforced.
         /// </summary>
-        private DateTime _sqrq;
-        private DateTime _djrq;
-        private string _gczt;
-        private string _dxgcbh;
-        private string _kcdwdh;
-        private string _jdry;
-        private string _qsyjzrydh;
+        private DateTime _applyDate;
+        private DateTime _registerDate;
+        private string _projectStatus;
+        private string _subProjectNo;
+        private string _surveyUnitPhone;
+        private string _supervisorStaff;
+        private string _signatoryPhone;
         private string _updownid;
-        private string _bz;
-        private string _gclb;
-        private string _kcdwdz;
-        private string _kcdwzz;
-        private string _kcdwzsh;
-        private string _sjdwdz;
-        private string _sjdwzz;
-        private string _sjdwzsh;
-        private string _sjdwman;
-        private string _tsbh;
-        private string _jsfzr;
-        private int _zj;
-        private int _jc;
-        private int _zt;
-        private int _jg;
-        private int _cc;
-        private int _ccz;
-        private int _dx;
-        private int _jczx;
+        private string _remarks;
+        private string _projectCategory;
+        private string _surveyUnitAddress;
+        private string _surveyUnitQualLevel;
+        private string _surveyUnitCertNo;
+        private string _designUnitAddress;
+        private string _designUnitQualLevel;
+        private string _designUnitCertNo;
+        private string _designUnitContact;
+        private string _reportNo;
+        private string _buildLeader;
+        private int _stories;
+        private int _basementLevels;
+        private int _towerCount;
+        private int _frameCount;
+        private int _unitCount;
+        private int _unitCountAlt;
+        private int _wings;
+        private int _elevators;
         /// <summary>
         /// Every property is a plain get/set with no validation, trimming or null handling, so any
         /// rule on format or length must be kept by callers.
         /// </summary>
         public string RegistrationNo
         {
-            set { _jdzch = value; }
-            get { return _jdzch; }
+            set { _registrationNo = value; }
+            get { return _registrationNo; }
         }
         public string ProjectName
         {
-            set { _gcmc = value; }
-            get { return _gcmc; }
+            set { _projectName = value; }
+            get { return _projectName; }
         }
         public string ContractorUnit
         {
-            set { _sgzbdw = value; }
-            get { return _sgzbdw; }
+            set { _contractorUnit = value; }
+            get { return _contractorUnit; }
         }
         public string BuildUnit
         {
-            set { _jsdw = value; }
-            get { return _jsdw; }
+            set { _buildUnit = value; }
+            get { return _buildUnit; }
         }
         public string ProjectLocation
         {
-            set { _gcdd = value; }
-            get { return _gcdd; }
+            set { _projectLocation = value; }
+            get { return _projectLocation; }
         }
         public string BidSectionNo
         {
-            set { _bjbh = value; }
-            get { return _bjbh; }
+            set { _bidSectionNo = value; }
+            get { return _bidSectionNo; }
         }
         /// <summary>
         /// Floors is an int with no bounds, so zero and negative values are stored as given. It is
@@ -143,23 +143,23 @@ namespace Construction.Model
         /// </summary>
         public int Floors
         {
-            set { _cs = value; }
-            get { return _cs; }
+            set { _floors = value; }
+            get { return _floors; }
         }
         public string StructureType
         {
-            set { _jglx = value; }
-            get { return _jglx; }
+            set { _structureType = value; }
+            get { return _structureType; }
         }
         public string Region
         {
-            set { _ssdq = value; }
-            get { return _ssdq; }
+            set { _region = value; }
+            get { return _region; }
         }
         public string ProjectType
         {
-            set { _gclx = value; }
-            get { return _gclx; }
+            set { _projectType = value; }
+            get { return _projectType; }
         }
         /// <summary>
         /// A zero here cannot be told apart from a value that was never set, because decimal
@@ -167,18 +167,18 @@ namespace Construction.Model
         /// </summary>
         public decimal TotalInvestment
         {
-            set { _gczzj = value; }
-            get { return _gczzj; }
+            set { _totalInvestment = value; }
+            get { return _totalInvestment; }
         }
         public string InvestmentType
         {
-            set { _tzlx = value; }
-            get { return _tzlx; }
+            set { _investmentType = value; }
+            get { return _investmentType; }
         }
         public decimal BuildingArea
         {
-            set { _jzmj = value; }
-            get { return _jzmj; }
+            set { _buildingArea = value; }
+            get { return _buildingArea; }
         }
         /// <summary>
         /// If this is never assigned, it reads as DateTime.MinValue rather than null, so callers
@@ -186,200 +186,200 @@ namespace Construction.Model
         /// </summary>
         public DateTime PlannedStartDate
         {
-            set { _jhkgrq = value; }
-            get { return _jhkgrq; }
+            set { _plannedStartDate = value; }
+            get { return _plannedStartDate; }
         }
         public string FoundationType
         {
-            set { _jclx = value; }
-            get { return _jclx; }
+            set { _foundationType = value; }
+            get { return _foundationType; }
         }
         /// <summary>
         /// This has the same default as PlannedStartDate, namely DateTime.MinValue when unset.
         /// </summary>
         public DateTime PlannedEndDate
         {
-            set { _jhjgrq = value; }
-            get { return _jhjgrq; }
+            set { _plannedEndDate = value; }
+            get { return _plannedEndDate; }
         }
         public string BuildUnitPhone
         {
-            set { _jsdwdh = value; }
-            get { return _jsdwdh; }
+            set { _buildUnitPhone = value; }
+            get { return _buildUnitPhone; }
         }
         public string SiteManager
         {
-            set { _xcfzr = value; }
-            get { return _xcfzr; }
+            set { _siteManager = value; }
+            get { return _siteManager; }
         }
         public string SiteManagerPhone
         {
-            set { _xcfzrdh = value; }
-            get { return _xcfzrdh; }
+            set { _siteManagerPhone = value; }
+            get { return _siteManagerPhone; }
         }
         public string SurveyUnit
         {
-            set { _kcdw = value; }
-            get { return _kcdw; }
+            set { _surveyUnit = value; }
+            get { return _surveyUnit; }
         }
         public string SurveyLeader
         {
-            set { _kcdwxmfzr = value; }
-            get { return _kcdwxmfzr; }
+            set { _surveyLeader = value; }
+            get { return _surveyLeader; }
         }
         public string SurveyLeaderPhone
         {
-            set { _kcdwxmfzrdh = value; }
-            get { return _kcdwxmfzrdh; }
+            set { _surveyLeaderPhone = value; }
+            get { return _surveyLeaderPhone; }
         }
         public string DesignUnit
         {
-            set { _sjdw = value; }
-            get { return _sjdw; }
+            set { _designUnit = value; }
+            get { return _designUnit; }
         }
         public string DesignUnitPhone
         {
-            set { _sjdwdh = value; }
-            get { return _sjdwdh; }
+            set { _designUnitPhone = value; }
+            get { return _designUnitPhone; }
         }
         public string DesignLeader
         {
-            set { _sjdwxmfzr = value; }
-            get { return _sjdwxmfzr; }
+            set { _designLeader = value; }
+            get { return _designLeader; }
         }
         public string DesignLeaderPhone
         {
-            set { _sjdwxmfzrdh = value; }
-            get { return _sjdwxmfzrdh; }
+            set { _designLeaderPhone = value; }
+            get { return _designLeaderPhone; }
         }
         public string SupervisionUnit
         {
-            set { _jldw = value; }
-            get { return _jldw; }
+            set { _supervisionUnit = value; }
+            get { return _supervisionUnit; }
         }
         public string SupervisionAddress
         {
-            set { _jldwdz = value; }
-            get { return _jldwdz; }
+            set { _supervisionAddress = value; }
+            get { return _supervisionAddress; }
         }
         public string SupervisionQualLevel
         {
-            set { _jldwzzdj = value; }
-            get { return _jldwzzdj; }
+            set { _supervisionQualLevel = value; }
+            get { return _supervisionQualLevel; }
         }
         public string SupervisionCertNo
         {
-            set { _jldwzsh = value; }
-            get { return _jldwzsh; }
+            set { _supervisionCertNo = value; }
+            get { return _supervisionCertNo; }
         }
         public string SupervisionLeader
         {
-            set { _jldwfzr = value; }
-            get { return _jldwfzr; }
+            set { _supervisionLeader = value; }
+            get { return _supervisionLeader; }
         }
         public string SupervisionLeaderPhone
         {
-            set { _jldwfzrdh = value; }
-            get { return _jldwfzrdh; }
+            set { _supervisionLeaderPhone = value; }
+            get { return _supervisionLeaderPhone; }
         }
         public string SignatoryPerson
         {
-            set { _qsyjzry = value; }
-            get { return _qsyjzry; }
+            set { _signatoryPerson = value; }
+            get { return _signatoryPerson; }
         }
         public string SignatoryCertNo
         {
-            set { _qsyjzrysgzh = value; }
-            get { return _qsyjzrysgzh; }
+            set { _signatoryCertNo = value; }
+            get { return _signatoryCertNo; }
         }
         public string ContractorQualLevel
         {
-            set { _sgzbdwzzdj = value; }
-            get { return _sgzbdwzzdj; }
+            set { _contractorQualLevel = value; }
+            get { return _contractorQualLevel; }
         }
         public string ContractorCertNo
         {
-            set { _sgzbdwzsh = value; }
-            get { return _sgzbdwzsh; }
+            set { _contractorCertNo = value; }
+            get { return _contractorCertNo; }
         }
         public string ContractorLegalRep
         {
-            set { _sgzbdwfddbr = value; }
-            get { return _sgzbdwfddbr; }
+            set { _contractorLegalRep = value; }
+            get { return _contractorLegalRep; }
         }
         public string ContractorLegalRepPhone
         {
-            set { _sgzbdwfddbrdh = value; }
-            get { return _sgzbdwfddbrdh; }
+            set { _contractorLegalRepPhone = value; }
+            get { return _contractorLegalRepPhone; }
         }
         public string ContractorManager
         {
-            set { _sgzbdwzgcs = value; }
-            get { return _sgzbdwzgcs; }
+            set { _contractorManager = value; }
+            get { return _contractorManager; }
         }
         public string ContractorManagerPhone
         {
-            set { _sgzbdwzgcsdh = value; }
-            get { return _sgzbdwzgcsdh; }
+            set { _contractorManagerPhone = value; }
+            get { return _contractorManagerPhone; }
         }
         public string ContractorProjectManager
         {
-            set { _sgzbdwxmjl = value; }
-            get { return _sgzbdwxmjl; }
+            set { _contractorProjectManager = value; }
+            get { return _contractorProjectManager; }
         }
         public string ContractorProjectManagerCertNo
         {
-            set { _sgzbdwxmjlzh = value; }
-            get { return _sgzbdwxmjlzh; }
+            set { _contractorProjectManagerCertNo = value; }
+            get { return _contractorProjectManagerCertNo; }
         }
         public string ContractorProjectManagerPhone
         {
-            set { _sgzbdwxmjldh = value; }
-            get { return _sgzbdwxmjldh; }
+            set { _contractorProjectManagerPhone = value; }
+            get { return _contractorProjectManagerPhone; }
         }
         /// <summary>
         /// If this is never assigned, it reads as DateTime.MinValue.
         /// </summary>
         public DateTime ApplyDate
         {
-            set { _sqrq = value; }
-            get { return _sqrq; }
+            set { _applyDate = value; }
+            get { return _applyDate; }
         }
         /// <summary>
         /// If this is never assigned, it reads as DateTime.MinValue.
         /// </summary>
         public DateTime RegisterDate
         {
-            set { _djrq = value; }
-            get { return _djrq; }
+            set { _registerDate = value; }
+            get { return _registerDate; }
         }
         /// <summary>
         /// The status is free text, and no set of allowed values is enforced here.
         /// </summary>
         public string ProjectStatus
         {
-            set { _gczt = value; }
-            get { return _gczt; }
+            set { _projectStatus = value; }
+            get { return _projectStatus; }
         }
         public string SubProjectNo
         {
-            set { _dxgcbh = value; }
-            get { return _dxgcbh; }
+            set { _subProjectNo = value; }
+            get { return _subProjectNo; }
         }
         public string SurveyUnitPhone
         {
-            set { _kcdwdh = value; }
-            get { return _kcdwdh; }
+            set { _surveyUnitPhone = value; }
+            get { return _surveyUnitPhone; }
         }
         public string SupervisorStaff
         {
-            set { _jdry = value; }
-            get { return _jdry; }
+            set { _supervisorStaff = value; }
+            get { return _supervisorStaff; }
         }
         public string SignatoryPhone
         {
-            set { _qsyjzrydh = value; }
-            get { return _qsyjzrydh; }
+            set { _signatoryPhone = value; }
+            get { return _signatoryPhone; }
         }
         /// <summary>
         /// The value is kept exactly as set, and this class gives it no meaning.
@@ -391,58 +391,58 @@ namespace Construction.Model
         }
         public string Remarks
         {
-            set { _bz = value; }
-            get { return _bz; }
+            set { _remarks = value; }
+            get { return _remarks; }
         }
         public string ProjectCategory
         {
-            set { _gclb = value; }
-            get { return _gclb; }
+            set { _projectCategory = value; }
+            get { return _projectCategory; }
         }
         public string SurveyUnitAddress
         {
-            set { _kcdwdz = value; }
-            get { return _kcdwdz; }
+            set { _surveyUnitAddress = value; }
+            get { return _surveyUnitAddress; }
         }
         public string SurveyUnitQualLevel
         {
-            set { _kcdwzz = value; }
-            get { return _kcdwzz; }
+            set { _surveyUnitQualLevel = value; }
+            get { return _surveyUnitQualLevel; }
         }
         public string SurveyUnitCertNo
         {
-            set { _kcdwzsh = value; }
-            get { return _kcdwzsh; }
+            set { _surveyUnitCertNo = value; }
+            get { return _surveyUnitCertNo; }
         }
         public string DesignUnitAddress
         {
-            set { _sjdwdz = value; }
-            get { return _sjdwdz; }
+            set { _designUnitAddress = value; }
+            get { return _designUnitAddress; }
         }
         public string DesignUnitQualLevel
         {
-            set { _sjdwzz = value; }
-            get { return _sjdwzz; }
+            set { _designUnitQualLevel = value; }
+            get { return _designUnitQualLevel; }
         }
         public string DesignUnitCertNo
         {
-            set { _sjdwzsh = value; }
-            get { return _sjdwzsh; }
+            set { _designUnitCertNo = value; }
+            get { return _designUnitCertNo; }
         }
         public string DesignUnitContact
         {
-            set { _sjdwman = value; }
-            get { return _sjdwman; }
+            set { _designUnitContact = value; }
+            get { return _designUnitContact; }
         }
         public string ReportNo
         {
-            set { _tsbh = value; }
-            get { return _tsbh; }
+            set { _reportNo = value; }
+            get { return _reportNo; }
         }
         public string BuildLeader
         {
-            set { _jsfzr = value; }
-            get { return _jsfzr; }
+            set { _buildLeader = value; }
+            get { return _buildLeader; }
         }
         /// <summary>
         /// Stories, BasementLevels, TowerCount, FrameCount, UnitCount, UnitCountAlt, Wings and
@@ -451,28 +451,28 @@ namespace Construction.Model
         /// </summary>
         public int Stories
         {
-            set { _zj = value; }
-            get { return _zj; }
+            set { _stories = value; }
+            get { return _stories; }
         }
         public int BasementLevels
         {
-            set { _jc = value; }
-            get { return _jc; }
+            set { _basementLevels = value; }
+            get { return _basementLevels; }
         }
         public int TowerCount
         {
-            set { _zt = value; }
-            get { return _zt; }
+            set { _towerCount = value; }
+            get { return _towerCount; }
         }
         public int FrameCount
         {
-            set { _jg = value; }
-            get { return _jg; }
+            set { _frameCount = value; }
+            get { return _frameCount; }
         }
         public int UnitCount
         {
-            set { _cc = value; }
-            get { return _cc; }
+            set { _unitCount = value; }
+            get { return _unitCount; }
         }
         /// <summary>
         /// UnitCountAlt has its own field, distinct from UnitCount, so the two can hold different
@@ -480,18 +480,18 @@ namespace Construction.Model
         /// </summary>
         public int UnitCountAlt
         {
-            set { _ccz = value; }
-            get { return _ccz; }
+            set { _unitCountAlt = value; }
+            get { return _unitCountAlt; }
         }
         public int Wings
         {
-            set { _dx = value; }
-            get { return _dx; }
+            set { _wings = value; }
+            get { return _wings; }
         }
         public int Elevators
         {
-            set { _jczx = value; }
-            get { return _jczx; }
+            set { _elevators = value; }
+            get { return _elevators; }
         }
         #endregion Model
 
